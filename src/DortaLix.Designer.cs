@@ -372,6 +372,7 @@ namespace DortaLix
     		this.Exit_MenuItem.Glyph = global::DortaLix.Properties.Resources.exit;
     		this.Exit_MenuItem.Id = 87;
     		this.Exit_MenuItem.Name = "Exit_MenuItem";
+    		this.Exit_MenuItem.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.Exit_MenuItem_ItemClick);
     		// 
     		// SCNDownLoad_MenuItem
     		// 
@@ -1968,6 +1969,11 @@ namespace DortaLix
                  SolvoRio.Library_Resources.RA_OpenWinForm.OpenTabForm(this, "Follow Up", ref JRM_NewForm, SolvoRio.Library_Resources.WinForm_Style.WF_ControlBox_MinorMax_Close); ;
             }
             DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);   
+        }
+
+        private void Exit_MenuItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            this.Close();
         }
 
         private void ApplPara_MenuItem(Object sender, DevExpress.XtraBars.ItemClickEventArgs e)

@@ -1,0 +1,8 @@
+namespace SolvoRio.GARNOTO.SMK_DataEntry
+{
+    // filled by issue 8
+    public class JRM_K2RecListing : System.Windows.Forms.Form
+    {
+        public JRM_K2RecListing(ref bool lTrueOpen, string mode) { }
+    }
+}
