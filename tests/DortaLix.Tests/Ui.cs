@@ -72,6 +72,29 @@ namespace DortaLix.Tests
             return field != null ? (string)field.GetValue(f) : f.Text;
         }
 
+        // Starts the test's data from the files the program ships.
+        public static void Fresh_Data()
+        {
+            string data = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "TestData");
+            if (System.IO.Directory.Exists(data)) System.IO.Directory.Delete(data, true);
+            System.IO.Directory.CreateDirectory(data);
+            foreach (string file in System.IO.Directory.GetFiles(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data")))
+                System.IO.File.Copy(file, System.IO.Path.Combine(data, System.IO.Path.GetFileName(file)));
+        }
+
+        // A table as its file holds it.
+        public static System.Data.DataTable Stored(string database, string table)
+        {
+            return new SolvoRio.Library.DBLayer.DBLayer_Connection().Load_Table(
+                new SolvoRio.Library.DBLayer.DBLayer_Value { DB_Name = database, DBTableName = table });
+        }
+
+        // The rows the grid of a form shows.
+        public static System.Data.DataView Rows(Form form)
+        {
+            return (System.Data.DataView)Find<DataGridView>(form, "Grid").DataSource;
+        }
+
         // Opens the main window as Program does.
         public static DortaLix Main()
         {

@@ -1,8 +1,8 @@
 namespace SolvoRio.CELC.HSComponent
 {
-    // filled by issue 3
-    public class ATHNHS_Listing : System.Windows.Forms.Form
+    // The code table AHTN_HS.
+    public class ATHNHS_Listing : SolvoRio.CELC.TableForm.CodeTable_Form
     {
-        public ATHNHS_Listing(ref bool lTrueOpen) { }
+        public ATHNHS_Listing(ref bool lTrueOpen) : base("AHTN_HS", ref lTrueOpen) { }
     }
 }

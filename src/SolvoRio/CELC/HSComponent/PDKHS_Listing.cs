@@ -1,8 +1,8 @@
 namespace SolvoRio.CELC.HSComponent
 {
-    // filled by issue 3
-    public class PDKHS_Listing : System.Windows.Forms.Form
+    // The code table PDK_HS.
+    public class PDKHS_Listing : SolvoRio.CELC.TableForm.CodeTable_Form
     {
-        public PDKHS_Listing(ref bool lTrueOpen) { }
+        public PDKHS_Listing(ref bool lTrueOpen) : base("PDK_HS", ref lTrueOpen) { }
     }
 }

@@ -1,8 +1,8 @@
 namespace SolvoRio.CELC.SMKTable
 {
-    // filled by issue 3
-    public class Supp_Documents : System.Windows.Forms.Form
+    // The code table Supp_Document.
+    public class Supp_Documents : SolvoRio.CELC.TableForm.CodeTable_Form
     {
-        public Supp_Documents(ref bool lTrueOpen) { }
+        public Supp_Documents(ref bool lTrueOpen) : base("Supp_Document", ref lTrueOpen) { }
     }
 }

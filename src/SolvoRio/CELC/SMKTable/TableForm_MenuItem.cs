@@ -1,13 +1,15 @@
+using System.Windows.Forms;
+using SolvoRio.CELC.TableForm;
+
 namespace SolvoRio.CELC.SMKTable
 {
-    // filled by issue 3
     public static class TableForm_MenuItem
     {
-        public static void SMK_CargoClass(System.Windows.Forms.Form parent) { }
-        public static void Packing_Material(System.Windows.Forms.Form parent) { }
-        public static void Item_Code(System.Windows.Forms.Form parent) { }
-        public static void Org_Type(System.Windows.Forms.Form parent) { }
-        public static void Security_Type(System.Windows.Forms.Form parent) { }
-        public static void WarehouseType(System.Windows.Forms.Form parent) { }
+        public static void SMK_CargoClass(Form parent) { CodeTable_Form.Open(parent, "Cargo_Class", "Cargo Class"); }
+        public static void Packing_Material(Form parent) { CodeTable_Form.Open(parent, "Packing_Material", "Packing Material"); }
+        public static void Item_Code(Form parent) { CodeTable_Form.Open(parent, "Item_Code", "Item Code"); }
+        public static void Org_Type(Form parent) { CodeTable_Form.Open(parent, "Org_Type", "Organization Type"); }
+        public static void Security_Type(Form parent) { CodeTable_Form.Open(parent, "Security_Type", "Security Type"); }
+        public static void WarehouseType(Form parent) { CodeTable_Form.Open(parent, "Warehouse_Type", "Warehouse Type"); }
     }
 }

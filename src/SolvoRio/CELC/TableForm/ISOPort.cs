@@ -1,8 +1,8 @@
 namespace SolvoRio.CELC.TableForm
 {
-    // filled by issue 3
-    public class ISOPort : System.Windows.Forms.Form
+    // The code table ISO_Port.
+    public class ISOPort : SolvoRio.CELC.TableForm.CodeTable_Form
     {
-        public ISOPort(ref bool lTrueOpen) { }
+        public ISOPort(ref bool lTrueOpen) : base("ISO_Port", ref lTrueOpen) { }
     }
 }

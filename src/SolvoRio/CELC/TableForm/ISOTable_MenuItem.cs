@@ -1,11 +1,12 @@
+using System.Windows.Forms;
+
 namespace SolvoRio.CELC.TableForm
 {
-    // filled by issue 3
     public static class ISOTable_MenuItem
     {
-        public static void UOM_Unit(System.Windows.Forms.Form parent) { }
-        public static void Package_Type(System.Windows.Forms.Form parent) { }
-        public static void Country(System.Windows.Forms.Form parent) { }
-        public static void Currency(System.Windows.Forms.Form parent) { }
+        public static void UOM_Unit(Form parent) { CodeTable_Form.Open(parent, "UOM", "Measurement Unit"); }
+        public static void Package_Type(Form parent) { CodeTable_Form.Open(parent, "Package_Type", "Package Type"); }
+        public static void Country(Form parent) { CodeTable_Form.Open(parent, "Country", "Country"); }
+        public static void Currency(Form parent) { CodeTable_Form.Open(parent, "Currency", "Currency"); }
     }
 }

@@ -1,9 +1,10 @@
+using System.Windows.Forms;
+
 namespace SolvoRio.CELC.TableForm
 {
-    // filled by issue 3
     public static class PortTable_MenuItem
     {
-        public static void VesselID(System.Windows.Forms.Form parent) { }
-        public static void SMK_PortOperator(System.Windows.Forms.Form parent) { }
+        public static void VesselID(Form parent) { CodeTable_Form.Open(parent, "Vessel_ID", "Vessel ID"); }
+        public static void SMK_PortOperator(Form parent) { CodeTable_Form.Open(parent, "Port_Operator", "Port Operator"); }
     }
 }

@@ -1,8 +1,8 @@
 namespace SolvoRio.GARNOTO.StandardForm
 {
-    // filled by issue 3
-    public class GARNOTO_ProductCode : System.Windows.Forms.Form
+    // The code table Product_Code.
+    public class GARNOTO_ProductCode : SolvoRio.CELC.TableForm.CodeTable_Form
     {
-        public GARNOTO_ProductCode(ref bool lTrueOpen) { }
+        public GARNOTO_ProductCode(ref bool lTrueOpen) : base("Product_Code", ref lTrueOpen) { }
     }
 }

@@ -1,0 +1,83 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace SolvoRio.Library_Form.ControlForm
+{
+    // A form that shows rows in a grid, with a row of buttons below it.
+    public class Grid_Form : Form
+    {
+        protected readonly DataGridView Grid = new DataGridView
+        {
+            Name = "Grid",
+            Dock = DockStyle.Fill,
+            AutoGenerateColumns = false,
+            AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill
+        };
+        protected readonly FlowLayoutPanel Buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 36 };
+
+        public Grid_Form()
+        {
+            ClientSize = new Size(760, 420);
+            Controls.Add(Grid);
+            Controls.Add(Buttons);
+            Grid.DataError += delegate(object sender, DataGridViewDataErrorEventArgs e) { e.ThrowException = false; };
+        }
+
+        protected Button Add_Button(string text, EventHandler click)
+        {
+            Button button = new Button { Name = text.Replace(" ", ""), Text = text, AutoSize = true };
+            button.Click += click;
+            Buttons.Controls.Add(button);
+            return button;
+        }
+
+        // Shows these rows: an editable grid lets rows be added and edited, and a picked column
+        // chooses from the values given for it.
+        protected void Show_Rows(DataView rows, bool editable, Dictionary<string, string[]> picks = null)
+        {
+            Grid.DataSource = null;
+            Grid.Columns.Clear();
+            foreach (DataColumn column in rows.Table.Columns)
+            {
+                DataGridViewColumn view = new DataGridViewTextBoxColumn();
+                if (picks != null && picks.ContainsKey(column.ColumnName))
+                {
+                    DataGridViewComboBoxColumn pick = new DataGridViewComboBoxColumn();
+                    pick.Items.AddRange(picks[column.ColumnName]);
+                    view = pick;
+                }
+                view.Name = view.DataPropertyName = column.ColumnName;
+                view.HeaderText = column.ColumnName.Replace('_', ' ');
+                Grid.Columns.Add(view);
+            }
+            Grid.ReadOnly = !editable;
+            Grid.AllowUserToAddRows = editable;
+            Grid.AllowUserToDeleteRows = false;
+            Grid.SelectionMode = editable ? DataGridViewSelectionMode.RowHeaderSelect : DataGridViewSelectionMode.FullRowSelect;
+            Grid.DataSource = rows;
+        }
+
+        // Ends the edit in the grid, so that its rows hold what was typed.
+        protected void End_Edit()
+        {
+            Grid.EndEdit();
+            if (Grid.DataSource != null) BindingContext[Grid.DataSource].EndCurrentEdit();
+        }
+
+        // The rows selected in the grid, else the current one.
+        protected List<DataRow> Chosen_Rows()
+        {
+            List<DataRow> chosen = new List<DataRow>();
+            foreach (DataGridViewRow row in Grid.SelectedRows)
+            {
+                if (row.DataBoundItem != null) chosen.Add(((DataRowView)row.DataBoundItem).Row);
+            }
+            if (chosen.Count == 0 && Grid.CurrentRow != null && Grid.CurrentRow.DataBoundItem != null)
+                chosen.Add(((DataRowView)Grid.CurrentRow.DataBoundItem).Row);
+            return chosen;
+        }
+    }
+}
