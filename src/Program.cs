@@ -10,6 +10,10 @@ namespace DortaLix
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            using (SolvoRio.Library_Form.ControlForm.UserLogin login = new SolvoRio.Library_Form.ControlForm.UserLogin())
+            {
+                if (login.ShowDialog() != DialogResult.OK) return;
+            }
             Application.Run(new DortaLix());
         }
     }

@@ -127,6 +127,18 @@ namespace DortaLix.Tests
             return (T)parent.Controls.Find(name, true).Single();
         }
 
+        // Types values into the named fields: name, value, name, value ...
+        public static void Fill(Control parent, params string[] namesAndValues)
+        {
+            for (int i = 0; i < namesAndValues.Length; i += 2) Find<Control>(parent, namesAndValues[i]).Text = namesAndValues[i + 1];
+        }
+
+        // A step that fills a dialog's fields and clicks one of its buttons.
+        public static Action<Form> Fill_And_Click(string button, params string[] namesAndValues)
+        {
+            return f => { Fill(f, namesAndValues); Click(f, button); };
+        }
+
         public static void Click(Control parent, string button)
         {
             Find<Button>(parent, button).PerformClick();

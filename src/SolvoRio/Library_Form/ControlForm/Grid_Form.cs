@@ -6,8 +6,8 @@ using System.Windows.Forms;
 
 namespace SolvoRio.Library_Form.ControlForm
 {
-    // A form that shows rows in a grid, with a row of buttons below it.
-    public class Grid_Form : Form
+    // A form that shows rows in a grid, below its fields and above its buttons.
+    public class Grid_Form : Fields_Form
     {
         protected readonly DataGridView Grid = new DataGridView
         {
@@ -16,23 +16,16 @@ namespace SolvoRio.Library_Form.ControlForm
             AutoGenerateColumns = false,
             AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill
         };
-        protected readonly FlowLayoutPanel Buttons = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 36 };
 
         public Grid_Form()
         {
             ClientSize = new Size(760, 420);
             Controls.Add(Grid);
-            Controls.Add(Buttons);
+            Grid.BringToFront();
             Grid.DataError += delegate(object sender, DataGridViewDataErrorEventArgs e) { e.ThrowException = false; };
         }
 
-        protected Button Add_Button(string text, EventHandler click)
-        {
-            Button button = new Button { Name = text.Replace(" ", ""), Text = text, AutoSize = true };
-            button.Click += click;
-            Buttons.Controls.Add(button);
-            return button;
-        }
+        protected override void Fit_Size() { }
 
         // Shows these rows: an editable grid lets rows be added and edited, and a picked column
         // chooses from the values given for it.

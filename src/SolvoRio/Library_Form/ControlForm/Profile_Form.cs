@@ -1,0 +1,83 @@
+using System.Data;
+using System.Windows.Forms;
+using SolvoRio.GARNOTO.ApplClass;
+using SolvoRio.Library.DBLayer;
+
+namespace SolvoRio.Library_Form.ControlForm
+{
+    // A dialog of values kept as rows of a key/value profile table, one field a key.
+    public class Profile_Form : Fields_Form
+    {
+        private readonly DBLayer_Value Profile;
+        private readonly string[] Keys;
+
+        public Profile_Form(DBLayer_Value profile, string caption, bool editable, string[] keys, string[] labels)
+        {
+            Profile = profile;
+            Keys = keys;
+            Text = caption;
+            for (int i = 0; i < keys.Length; i++)
+            {
+                TextBox field = Add_Text(keys[i], labels[i]);
+                field.Text = Get_Value(profile, keys[i]);
+                field.ReadOnly = !editable;
+            }
+            if (editable) Add_Button("Save", delegate { Save_Values(); });
+        }
+
+        // The company profile of the program, where its settings are kept.
+        public static DBLayer_Value Company_Profile()
+        {
+            return new DBLayer_Value
+            {
+                DB_Name = GARNOTO_SystemInfo.System_TableName.cProfile_DBServer,
+                DBTableName = GARNOTO_SystemInfo.System_TableName.cProfile_TableName
+            };
+        }
+
+        public static string Get_Value(DBLayer_Value profile, string key)
+        {
+            DataRow row = Load(profile).Rows.Find(key);
+            return row == null ? "" : row["Profile_Value"].ToString();
+        }
+
+        public static void Set_Value(DBLayer_Value profile, string key, string value)
+        {
+            DataTable table = Load(profile);
+            DataRow row = table.Rows.Find(key) ?? table.Rows.Add(key);
+            row["Profile_Value"] = value;
+            new DBLayer_Connection().Save_Table(profile, table);
+        }
+
+        private static DataTable Load(DBLayer_Value profile)
+        {
+            DataTable table = new DBLayer_Connection().Load_Table(profile, "Profile_Key", "Profile_Value");
+            table.PrimaryKey = new[] { table.Columns["Profile_Key"] };
+            return table;
+        }
+
+        // The value typed for a key.
+        protected string Value(string key)
+        {
+            return Fields.Controls[key].Text.Trim();
+        }
+
+        // Why the values typed may not be saved, or null when they may.
+        protected virtual string Refusal()
+        {
+            return null;
+        }
+
+        private void Save_Values()
+        {
+            string refusal = Refusal();
+            if (refusal != null)
+            {
+                MessageBox.Show(refusal, Text);
+                return;
+            }
+            foreach (string key in Keys) Set_Value(Profile, key, Value(key));
+            DialogResult = DialogResult.OK;
+        }
+    }
+}
