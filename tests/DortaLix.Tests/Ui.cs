@@ -89,6 +89,22 @@ namespace DortaLix.Tests
                 new SolvoRio.Library.DBLayer.DBLayer_Value { DB_Name = database, DBTableName = table });
         }
 
+        // Stores rows into a table of database GARNOTO, as a test's starting data.
+        public static void Seed(string table, params object[][] rows)
+        {
+            System.Data.DataTable stored = SolvoRio.GARNOTO.ApplClass.GARNOTO_Tables.Load(table);
+            foreach (object[] row in rows) stored.Rows.Add(row);
+            SolvoRio.GARNOTO.ApplClass.GARNOTO_Tables.Save(stored);
+        }
+
+        // Chooses the grid row whose column (the first one unless named) holds this key.
+        public static void Choose(Form form, string key, string column = null)
+        {
+            DataGridView grid = Find<DataGridView>(form, "Grid");
+            grid.ClearSelection();
+            grid.Rows.Cast<DataGridViewRow>().Single(r => r.Cells[column ?? grid.Columns[0].Name].Value.ToString() == key).Selected = true;
+        }
+
         // The rows the grid of a form shows.
         public static System.Data.DataView Rows(Form form)
         {

@@ -1,8 +1,10 @@
 namespace SolvoRio.GARNOTO.JobManager
 {
-    // filled by issue 6
-    public class Portable_RecordListing : System.Windows.Forms.Form
+    // The jobs saved without all their details; the chosen one opens for editing.
+    public class Portable_RecordListing : JRM_RecordListing
     {
-        public Portable_RecordListing(ref bool lTrueOpen) { }
+        public Portable_RecordListing(ref bool lTrueOpen) : base(ref lTrueOpen, "EDIT", "Entry_Status = 'PARTIAL'")
+        {
+        }
     }
 }

@@ -34,10 +34,11 @@ namespace SolvoRio.Library_Form.ControlForm
             return Add_Field(name, label, new TextBox());
         }
 
-        // A field that picks one of these codes.
+        // A field that picks one of these codes, or none.
         protected ComboBox Add_Pick(string name, string label, string[] codes)
         {
             ComboBox pick = new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList };
+            pick.Items.Add("");
             pick.Items.AddRange(codes);
             return Add_Field(name, label, pick);
         }
@@ -48,6 +49,18 @@ namespace SolvoRio.Library_Form.ControlForm
             button.Click += click;
             Buttons.Controls.Add(button);
             return button;
+        }
+
+        // The value typed or picked in a field.
+        protected string Value(string name)
+        {
+            return Fields.Controls[name].Text.Trim();
+        }
+
+        // Why the values typed may not be saved, or null when they may.
+        protected virtual string Refusal()
+        {
+            return null;
         }
 
         // A dialog is as tall as its fields and buttons.

@@ -56,18 +56,6 @@ namespace SolvoRio.Library_Form.ControlForm
             return table;
         }
 
-        // The value typed for a key.
-        protected string Value(string key)
-        {
-            return Fields.Controls[key].Text.Trim();
-        }
-
-        // Why the values typed may not be saved, or null when they may.
-        protected virtual string Refusal()
-        {
-            return null;
-        }
-
         private void Save_Values()
         {
             string refusal = Refusal();
