@@ -1,8 +1,10 @@
 namespace SolvoRio.MyCloud.ExchangeRate
 {
-    // filled by issue 7
-    public class DownloadExchangeRate : System.Windows.Forms.Form
+    // Downloads the customs exchange rates of the MyCloud service.
+    public class DownloadExchangeRate : Cloud_Download
     {
-        public DownloadExchangeRate() { }
+        public DownloadExchangeRate() : base("Exchange_Rate", "ExRate.xml")
+        {
+        }
     }
 }

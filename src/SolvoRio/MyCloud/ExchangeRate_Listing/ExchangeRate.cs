@@ -1,8 +1,13 @@
+using SolvoRio.Library_Form.ControlForm;
+
 namespace SolvoRio.MyCloud.ExchangeRate_Listing
 {
-    // filled by issue 7
-    public class ExchangeRate : System.Windows.Forms.Form
+    // The stored exchange rates.
+    public class ExchangeRate : Listing_Form
     {
-        public ExchangeRate(ref bool lTrueOpen) { }
+        public ExchangeRate(ref bool lTrueOpen) : base("Exchange_Rate", "", "Currency")
+        {
+            lTrueOpen = true;
+        }
     }
 }

@@ -1,8 +1,10 @@
 namespace SolvoRio.MyCloud.LiveVessel
 {
-    // filled by issue 7
-    public class DownLoad_SCN : System.Windows.Forms.Form
+    // Downloads the ship calls (SCN) of the MyCloud service.
+    public class DownLoad_SCN : Cloud_Download
     {
-        public DownLoad_SCN() { }
+        public DownLoad_SCN() : base("SCN", "SCN.xml")
+        {
+        }
     }
 }

@@ -1,8 +1,13 @@
+using SolvoRio.Library_Form.ControlForm;
+
 namespace SolvoRio.MyCloud.LiveVessel
 {
-    // filled by issue 7
-    public class SCN_SchdList : System.Windows.Forms.Form
+    // The stored ship calls, by ETA.
+    public class SCN_SchdList : Listing_Form
     {
-        public SCN_SchdList(ref bool lTrueOpen) { }
+        public SCN_SchdList(ref bool lTrueOpen) : base("SCN", "", "ETA")
+        {
+            lTrueOpen = true;
+        }
     }
 }
