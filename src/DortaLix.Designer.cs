@@ -1577,7 +1577,7 @@ namespace DortaLix
 
             if (lTrueOpen == true)
             {
-                SolvoRio.Library_Resources.RA_OpenWinForm.OpenTabForm(this, "Job Record - Edit", ref JRM_NewForm, SolvoRio.Library_Resources.WinForm_Style.WF_ControlBox_MinorMax_Close);
+                SolvoRio.Library_Resources.RA_OpenWinForm.OpenTabForm(this, "K2 Record - Edit", ref JRM_NewForm, SolvoRio.Library_Resources.WinForm_Style.WF_ControlBox_MinorMax_Close);
             }
             DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
         }

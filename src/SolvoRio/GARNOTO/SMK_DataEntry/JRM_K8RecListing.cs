@@ -1,8 +1,10 @@
 namespace SolvoRio.GARNOTO.SMK_DataEntry
 {
-    // filled by issue 8
-    public class JRM_K8RecListing : System.Windows.Forms.Form
+    // The job records; the chosen job gets a new K8 declaration.
+    public class JRM_K8RecListing : JRM_K2RecListing
     {
-        public JRM_K8RecListing(ref bool lTrueOpen, string mode) { }
+        public JRM_K8RecListing(ref bool lTrueOpen, string mode) : base(ref lTrueOpen, mode, "K8")
+        {
+        }
     }
 }

@@ -22,7 +22,7 @@ namespace SolvoRio.Library_Form.ControlForm
         {
             foreach (Control field in Fields.Controls)
             {
-                if (Table.Columns.Contains(field.Name)) field.Text = record[field.Name].ToString();
+                if (record.Table.Columns.Contains(field.Name)) field.Text = record[field.Name].ToString();
             }
         }
 
