@@ -15,8 +15,7 @@ namespace DortaLix.Tests
         public MyCloudTests()
         {
             Ui.Fresh_Data();
-            if (Directory.Exists(Feeds)) Directory.Delete(Feeds, true);
-            Directory.CreateDirectory(Feeds);
+            Ui.Fresh_Folder("Feeds");
         }
 
         private static void Feed(string file, string table, string[] columns, params object[][] rows)

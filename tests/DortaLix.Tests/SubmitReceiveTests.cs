@@ -16,8 +16,7 @@ namespace DortaLix.Tests
         public SubmitReceiveTests()
         {
             Ui.Fresh_Data();
-            if (Directory.Exists(Box)) Directory.Delete(Box, true);
-            Directory.CreateDirectory(Box);
+            Ui.Fresh_Folder("Bizlink");
             foreach (string status in new[] { "DRAFT", "REJECTED", "APPROVED" })
                 Ui.Seed("K2_Decl", new object[] { "J-K2-" + status, "J", "T1", "", "", "", "HS1", "MYR", "100", status, "", "" });
         }

@@ -72,12 +72,18 @@ namespace DortaLix.Tests
             return field != null ? (string)field.GetValue(f) : f.Text;
         }
 
+        // An empty folder of this name beside the tests.
+        public static string Fresh_Folder(string name)
+        {
+            string folder = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, name);
+            if (System.IO.Directory.Exists(folder)) System.IO.Directory.Delete(folder, true);
+            return System.IO.Directory.CreateDirectory(folder).FullName;
+        }
+
         // Starts the test's data from the files the program ships.
         public static void Fresh_Data()
         {
-            string data = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "TestData");
-            if (System.IO.Directory.Exists(data)) System.IO.Directory.Delete(data, true);
-            System.IO.Directory.CreateDirectory(data);
+            string data = Fresh_Folder("TestData");
             foreach (string file in System.IO.Directory.GetFiles(System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data")))
                 System.IO.File.Copy(file, System.IO.Path.Combine(data, System.IO.Path.GetFileName(file)));
         }
