@@ -37,19 +37,19 @@ namespace SolvoRio.Library_Form.ControlForm
 
         public static string Get_Value(DBLayer_Value profile, string key)
         {
-            DataRow row = Load(profile).Rows.Find(key);
+            DataRow row = Load_Profile(profile).Rows.Find(key);
             return row == null ? "" : row["Profile_Value"].ToString();
         }
 
         public static void Set_Value(DBLayer_Value profile, string key, string value)
         {
-            DataTable table = Load(profile);
+            DataTable table = Load_Profile(profile);
             DataRow row = table.Rows.Find(key) ?? table.Rows.Add(key);
             row["Profile_Value"] = value;
             new DBLayer_Connection().Save_Table(profile, table);
         }
 
-        private static DataTable Load(DBLayer_Value profile)
+        private static DataTable Load_Profile(DBLayer_Value profile)
         {
             DataTable table = new DBLayer_Connection().Load_Table(profile, "Profile_Key", "Profile_Value");
             table.PrimaryKey = new[] { table.Columns["Profile_Key"] };
