@@ -31,7 +31,8 @@ namespace SolvoRio.Library_Form.ControlForm
         // The chosen record, or null, with a message, when there is none.
         protected DataRow Chosen_Row()
         {
-            if (Chosen_Rows().Count > 0) return Chosen_Rows()[0];
+            System.Collections.Generic.List<DataRow> chosen = Chosen_Rows();
+            if (chosen.Count > 0) return chosen[0];
             MessageBox.Show("Choose a record first.", Text);
             return null;
         }

@@ -16,10 +16,12 @@ namespace SolvoRio.Library_Form.ControlForm
             Profile = profile;
             Keys = keys;
             Text = caption;
+            DataTable table = Load_Profile(profile);
             for (int i = 0; i < keys.Length; i++)
             {
                 TextBox field = Add_Text(keys[i], labels[i]);
-                field.Text = Get_Value(profile, keys[i]);
+                DataRow row = table.Rows.Find(keys[i]);
+                field.Text = row == null ? "" : row["Profile_Value"].ToString();
                 field.ReadOnly = !editable;
             }
             if (editable) Add_Button("Save", delegate { Save_Values(); });
@@ -44,9 +46,14 @@ namespace SolvoRio.Library_Form.ControlForm
         public static void Set_Value(DBLayer_Value profile, string key, string value)
         {
             DataTable table = Load_Profile(profile);
+            Set_Row(table, key, value);
+            new DBLayer_Connection().Save_Table(profile, table);
+        }
+
+        private static void Set_Row(DataTable table, string key, string value)
+        {
             DataRow row = table.Rows.Find(key) ?? table.Rows.Add(key);
             row["Profile_Value"] = value;
-            new DBLayer_Connection().Save_Table(profile, table);
         }
 
         private static DataTable Load_Profile(DBLayer_Value profile)
@@ -64,7 +71,9 @@ namespace SolvoRio.Library_Form.ControlForm
                 MessageBox.Show(refusal, Text);
                 return;
             }
-            foreach (string key in Keys) Set_Value(Profile, key, Value(key));
+            DataTable table = Load_Profile(Profile);
+            foreach (string key in Keys) Set_Row(table, key, Value(key));
+            new DBLayer_Connection().Save_Table(Profile, table);
             DialogResult = DialogResult.OK;
         }
     }
