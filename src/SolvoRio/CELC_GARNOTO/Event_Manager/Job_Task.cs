@@ -27,7 +27,7 @@ namespace SolvoRio.CELC_GARNOTO.Event_Manager
         {
             End_Edit();
             Tasks.Columns["Job_No"].DefaultValue = Value("Job_No");
-            Show_Rows(new DataView(Tasks, "Job_No = '" + Value("Job_No").Replace("'", "''") + "'", "Task_Date", DataViewRowState.CurrentRows),
+            Show_Rows(new DataView(Tasks, "Job_No = '" + Value("Job_No").Replace("'", "''") + "'", "", DataViewRowState.CurrentRows),
                 Value("Job_No") != "", new Dictionary<string, string[]> { { "Task_Status", new[] { "OPEN", "DONE" } } });
             Grid.Columns["Job_No"].Visible = false;
         }
