@@ -130,8 +130,8 @@ namespace DortaLix.Tests
                 DortaLix main = Ui.Main();
                 Ui.Menu(main, "JobTask_MenuItem");
                 Ui.Fill(main.ActiveMdiChild, "Job_No", "JOB000007");
-                Ui.Rows(main.ActiveMdiChild).Table.Rows.Add(null, "2026-12-05", "Book haulier", "OPEN");
-                Ui.Rows(main.ActiveMdiChild).Table.Rows.Add(null, "2026-12-03", "Collect documents", "OPEN");
+                Ui.Type_Row(main.ActiveMdiChild, "2026-12-05", "Book haulier");
+                Ui.Type_Row(main.ActiveMdiChild, "2026-12-03", "Collect documents");
                 Ui.Click(main.ActiveMdiChild, "Save");
                 Ui.Menu(main, "JobFollowUp_MenuItem");
                 Form followUp = main.ActiveMdiChild;

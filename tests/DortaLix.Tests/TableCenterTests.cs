@@ -44,8 +44,9 @@ namespace DortaLix.Tests
                 DortaLix main = Ui.Main();
                 Ui.Menu(main, "UOM_MenuItem");
                 Form form = main.MdiChildren.Single();
-                Ui.Rows(form).Table.Rows.Add("KGM", "Kilogram");
-                Ui.Rows(form).Table.Rows.Add("MTR", "Metre");
+                Ui.Type_Row(form, "KGM", "Kilogram");
+                Ui.Type_Row(form, "MTR", "Metre");
+                Assert.Equal(2, Ui.Find<DataGridView>(form, "Grid").Rows.Count);
                 Ui.Click(form, "Save");
                 main.Close();
             });
@@ -60,13 +61,13 @@ namespace DortaLix.Tests
             {
                 DortaLix main = Ui.Main();
                 Ui.Menu(main, "Country_MenuItem");
-                Ui.Rows(main.MdiChildren.Single()).Table.Rows.Add("MY", "Malaysia");
+                Ui.Type_Row(main.MdiChildren.Single(), "MY", "Malaysia");
                 Ui.Click(main.MdiChildren.Single(), "Save");
                 Ui.Menu(main, "OTrader_MenuItem");
                 Form form = main.ActiveMdiChild;
                 var country = (DataGridViewComboBoxColumn)Ui.Find<DataGridView>(form, "Grid").Columns["Country"];
                 Assert.Equal(new object[] { "MY" }, country.Items.Cast<object>());
-                Ui.Rows(form).Table.Rows.Add("P1", "Partner One", "Jalan 1", "MY");
+                Ui.Type_Row(form, "P1", "Partner One", "Jalan 1", "MY");
                 Ui.Click(form, "Save");
                 main.Close();
             });
@@ -85,8 +86,8 @@ namespace DortaLix.Tests
                 DortaLix main = Ui.Main();
                 Ui.Menu(main, "UOM_MenuItem");
                 Form form = main.MdiChildren.Single();
-                Ui.Rows(form).Table.Rows.Add("KGM", "Kilogram");
-                Ui.Rows(form).Table.Rows.Add(secondKey, "Other");
+                Ui.Type_Row(form, "KGM", "Kilogram");
+                Ui.Type_Row(form, secondKey, "Other");
                 Ui.Click(form, "Save");
                 main.Close();
             }, Ui.Answer(DialogResult.OK, messages));

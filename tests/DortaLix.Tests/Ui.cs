@@ -144,6 +144,21 @@ namespace DortaLix.Tests
             return null;
         }
 
+        // Clicks New on a grid form and types these values into the visible cells of the row it adds.
+        public static void Type_Row(Form form, params string[] values)
+        {
+            Click(form, "New");
+            DataGridView grid = Find<DataGridView>(form, "Grid");
+            DataGridViewCell[] cells = grid.CurrentRow.Cells.Cast<DataGridViewCell>().Where(c => c.Visible).ToArray();
+            for (int i = 0; i < values.Length; i++)
+            {
+                grid.CurrentCell = cells[i];
+                grid.BeginEdit(true);
+                grid.EditingControl.Text = values[i];
+                grid.EndEdit();
+            }
+        }
+
         public static T Find<T>(Control parent, string name) where T : Control
         {
             return (T)parent.Controls.Find(name, true).Single();

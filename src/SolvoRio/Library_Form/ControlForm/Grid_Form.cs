@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace SolvoRio.Library_Form.ControlForm
@@ -27,7 +28,7 @@ namespace SolvoRio.Library_Form.ControlForm
 
         protected override void Fit_Size() { }
 
-        // Shows these rows: an editable grid lets rows be added and edited, and a picked column
+        // Shows these rows: an editable grid lets rows be added with New and edited, and a picked column
         // chooses from the values given for it.
         protected void Show_Rows(DataView rows, bool editable, Dictionary<string, string[]> picks = null)
         {
@@ -47,10 +48,27 @@ namespace SolvoRio.Library_Form.ControlForm
                 Grid.Columns.Add(view);
             }
             Grid.ReadOnly = !editable;
-            Grid.AllowUserToAddRows = editable;
+            Grid.AllowUserToAddRows = false;
+            if (editable && Buttons.Controls["New"] == null) Add_Button("New", delegate { Add_Row(); });
+            if (Buttons.Controls["New"] != null) Buttons.Controls["New"].Enabled = editable;
             Grid.AllowUserToDeleteRows = false;
             Grid.SelectionMode = editable ? DataGridViewSelectionMode.RowHeaderSelect : DataGridViewSelectionMode.FullRowSelect;
             Grid.DataSource = rows;
+        }
+
+        // Adds a row with the table's default values and puts the current cell in its first visible cell.
+        private void Add_Row()
+        {
+            End_Edit();
+            DataTable table = ((DataView)Grid.DataSource).Table;
+            DataRow added = table.NewRow();
+            table.Rows.Add(added);
+            foreach (DataGridViewRow row in Grid.Rows)
+            {
+                if (row.DataBoundItem != null && ((DataRowView)row.DataBoundItem).Row == added)
+                    Grid.CurrentCell = row.Cells[Grid.Columns.Cast<DataGridViewColumn>().First(column => column.Visible).Index];
+            }
+            Grid.Focus();
         }
 
         // Ends the edit in the grid, so that its rows hold what was typed.
