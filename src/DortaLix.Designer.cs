@@ -1411,6 +1411,7 @@ namespace DortaLix
             var GARNOTO_BizLink = new SolvoRio.BizLink.ApplClass.Bizlink_Form();
             DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);
             GARNOTO_BizLink.ShowDialog();
+            GARNOTO_BizLink.Dispose();
 
         }
 
@@ -1601,7 +1602,7 @@ namespace DortaLix
             DevExpress.XtraSplashScreen.SplashScreenManager.ShowForm(this, typeof(WaitForm1), true, true, false);
 
             bool lTrueOpen = false;  
-            System.Windows.Forms.Form JRM_NewForm = new SolvoRio.GARNOTO.SMK_DataEntry.JRM_K8RecListing(ref lTrueOpen, "EDIT");
+            System.Windows.Forms.Form JRM_NewForm = new SolvoRio.GARNOTO.SMK_DataEntry.JRM_K8RecListing(ref lTrueOpen, "NEW");
 
             if (lTrueOpen == true)
             {
