@@ -1858,22 +1858,18 @@ namespace DortaLix
 
         private void K9TrxType_MenuItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            bool lTrueOpen = false;   
         }
 
         private void K8TrxType_MenuItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            bool lTrueOpen = false;   
         }
 
         private void K3TrxType_MenuItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            bool lTrueOpen = false;   
         }
 
         private void K2TrxType_MenuItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
-            bool lTrueOpen = false;   
         }
 
         private void K1TrxType_MenuItem_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
@@ -1967,7 +1963,7 @@ namespace DortaLix
 
             if (lTrueOpen == true)
             {
-                 SolvoRio.Library_Resources.RA_OpenWinForm.OpenTabForm(this, "Follow Up", ref JRM_NewForm, SolvoRio.Library_Resources.WinForm_Style.WF_ControlBox_MinorMax_Close); ;
+                 SolvoRio.Library_Resources.RA_OpenWinForm.OpenTabForm(this, "Follow Up", ref JRM_NewForm, SolvoRio.Library_Resources.WinForm_Style.WF_ControlBox_MinorMax_Close);
             }
             DevExpress.XtraSplashScreen.SplashScreenManager.CloseForm(false);   
         }
