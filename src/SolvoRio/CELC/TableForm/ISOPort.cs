@@ -1,7 +1,7 @@
 namespace SolvoRio.CELC.TableForm
 {
     // The code table ISO_Port.
-    public class ISOPort : SolvoRio.CELC.TableForm.CodeTable_Form
+    public class ISOPort : CodeTable_Form
     {
         public ISOPort(ref bool lTrueOpen) : base("ISO_Port", ref lTrueOpen) { }
     }
